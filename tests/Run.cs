@@ -1,0 +1,39 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+
+namespace Tests
+{
+    /// <summary>Starts a built program under Mono, as a user would, and returns what it printed.</summary>
+    static class Run
+    {
+        public static string Dir = AppDomain.CurrentDomain.BaseDirectory;
+
+        public static string Mono(string exe, string args, params string[] env)
+        {
+            ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + Path.Combine(Dir, exe) + "\" " + args);
+            info.UseShellExecute = false;
+            info.RedirectStandardOutput = true;
+            info.RedirectStandardError = true;
+            info.RedirectStandardInput = true;
+            for (int i = 0; i + 1 < env.Length; i += 2)
+                info.EnvironmentVariables[env[i]] = env[i + 1];
+            using (Process p = Process.Start(info))
+            {
+                p.StandardInput.Close();
+                string output = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
+                p.WaitForExit();
+                return output;
+            }
+        }
+
+        public static string TempFile(string name, string text)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string path = Path.Combine(dir, name);
+            File.WriteAllText(path, text);
+            return path;
+        }
+    }
+}
