@@ -54,4 +54,20 @@ namespace Cognex.GigE
         {
         }
     }
+
+    /// <summary>
+    /// Contains camera information.
+    /// </summary>
+    public class CogCameraNode : CogIPNode
+    {
+        /// <summary>
+        /// Constructor of CogCameraNode class.
+        /// </summary>
+        /// <param name="camera">camera information</param>
+        /// <param name="imageIndex">Node image</param>
+        /// <param name="selectedImageIndex">Node image when node is selected</param>
+        public CogCameraNode(CogCommonBase camera, int imageIndex, int selectedImageIndex) : base(((CogGigECamera)camera).Vendor + " " + ((CogGigECamera)camera).Model, camera, imageIndex, selectedImageIndex)
+        {
+        }
+    }
 }
