@@ -189,6 +189,22 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void SecondInstanceReturnsAtOnce()
+        {
+            // Under Mono a running configurator is named mono-sgen, so a native program under the
+            // configurator's name stands in for the first instance.
+            string first = Run.TempFile("GigEConfigurator", "");
+            File.Copy("/bin/sleep", first, true);
+            using (System.Diagnostics.Process running = System.Diagnostics.Process.Start(first, "60"))
+            {
+                DateTime start = DateTime.Now;
+                Assert.Equal("", Run.Mono("GigEConfigurator.exe", ""));
+                Assert.True(DateTime.Now - start < TimeSpan.FromSeconds(30));
+                running.Kill();
+            }
+        }
+
         [Theory]
         [InlineData("192.168.1.20", true)]
         [InlineData("0.0.0.0", true)]

@@ -21,9 +21,10 @@ namespace Tests
             using (Process p = Process.Start(info))
             {
                 p.StandardInput.Close();
-                string output = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
-                p.WaitForExit();
-                return output;
+                // A program that waits (a window left open) is stopped after a minute.
+                if (!p.WaitForExit(60000))
+                    p.Kill();
+                return p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
             }
         }
 
