@@ -87,6 +87,9 @@ namespace Cognex.GigE
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // Mono's Windows Forms posts the background workers' callbacks to the thread that first
+            // makes this context: made here, that is this thread, not the splash screen's.
+            new WindowsFormsSynchronizationContext();
             try
             {
                 if (adapters == null)
