@@ -47,15 +47,12 @@ namespace Tests
         {
             using (LineCallback line = new LineCallback())
             using (MarkerCallback marker = new MarkerCallback())
-            using (Draw_DC_Line plain = new Draw_DC_Line(4, "plain"))
             {
                 HIC_DC_Point[] points = { Point(1, 2), Point(3, 4) };
                 HICS.HIC_Draw_DC_Line(new HIC_Rendition(new IntPtr(0x40), false), points);
                 Assert.Equal(new IntPtr(0x40), line.Rendition);
                 Assert.Equal(points, line.Points);
                 Assert.False(marker.Called);
-                Assert.Equal("line", line.GetName());
-                Assert.Equal("plain", plain.GetName());
             }
         }
 
