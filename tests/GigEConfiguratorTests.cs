@@ -99,18 +99,19 @@ namespace Tests
                 TreeView tree = Find<TreeView>(form, "treeView");
                 CogAdapterNode adapterNode = HostNode(form);
                 CogAdapter adapter = (CogAdapter)adapterNode.Common;
+                CogAdapterDisplay adapterDisplay = Find<CogAdapterDisplay>(form, "adapterDisplay");
                 tree.SelectedNode = adapterNode;
-                Assert.True(Find<CogAdapterDisplay>(form, "adapterDisplay").Visible);
+                Assert.True(adapterDisplay.Visible);
                 Assert.Equal(adapter.AdapaterName, Find<TextBox>(form, "txtHostName").Text);
-                Assert.Equal(Host.Address.ToString(), Find<CogAdapterDisplay>(form, "adapterDisplay").Controls.Find("txtIPAddress", true)[0].Text);
-                Assert.Equal(adapter.FormattedMacAddress, Find<CogAdapterDisplay>(form, "adapterDisplay").Controls.Find("txtMAC", true)[0].Text);
+                Assert.Equal(Host.Address.ToString(), Find<TextBox>(adapterDisplay, "txtIPAddress").Text);
+                Assert.Equal(adapter.FormattedMacAddress, Find<TextBox>(adapterDisplay, "txtMAC").Text);
                 Assert.Equal("Service not running", Find<Label>(form, "lblFirewallStatus").Text);
                 Assert.Equal("Not Installed", Find<TextBox>(form, "txtDriverType").Text);
 
                 tree.SelectedNode = adapterNode.Nodes[0];
                 CogCameraDisplay camera = Find<CogCameraDisplay>(form, "cameraDisplay");
                 Assert.True(camera.Visible);
-                Assert.False(Find<CogAdapterDisplay>(form, "adapterDisplay").Visible);
+                Assert.False(adapterDisplay.Visible);
                 Assert.Equal("Good", Find<TextBox>(camera, "txtModel").Text);
                 Assert.Equal("S1", Find<TextBox>(camera, "txtSerial").Text);
                 Assert.Equal(Host.Address.ToString(), Find<TextBox>(camera, "txtHostIPAddress").Text);

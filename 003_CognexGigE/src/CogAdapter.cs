@@ -22,7 +22,8 @@ namespace Cognex.GigE
         private int _firewallStatus;
         private List<CogGigECamera> _cameras = new List<CogGigECamera>();
 
-        public CogAdapter(NetworkInterface nif)
+        /// <param name="firewallStatus">The firewall state of this PC, read once for a scan.</param>
+        public CogAdapter(NetworkInterface nif, int firewallStatus)
         {
             _name = nif.Name;
             _description = nif.Description;
@@ -49,7 +50,7 @@ namespace Cognex.GigE
             {
                 // A connection without IPv4 has no MTU to show; 0 leaves the field empty.
             }
-            _firewallStatus = CogGigEHelper.GetFirewallStatus();
+            _firewallStatus = firewallStatus;
             SetDriverInformation();
         }
 
@@ -129,11 +130,12 @@ namespace Cognex.GigE
         /// </summary>
         public CogAdapters()
         {
+            int firewallStatus = CogGigEHelper.GetFirewallStatus();
             foreach (NetworkInterface nif in NetworkInterface.GetAllNetworkInterfaces())
             {
                 if (nif.NetworkInterfaceType != NetworkInterfaceType.Loopback)
                 {
-                    adapters.Add(new CogAdapter(nif));
+                    adapters.Add(new CogAdapter(nif, firewallStatus));
                 }
             }
             foreach (CogGigECamera camera in new CogGigECameras())
