@@ -69,7 +69,7 @@ namespace Tests
 
         static CogAdapterNode HostNode(CogGigeConfigurator form)
         {
-            return Find<TreeView>(form, "treeView").Nodes.Cast<CogAdapterNode>()
+            return Find<TreeView>(form, "treeView").Nodes.OfType<CogAdapterNode>()
                 .Single(n => Host.Address.Equals(n.Common.Address));
         }
 
@@ -88,6 +88,13 @@ namespace Tests
                 Assert.Equal(good.SameIPTipText, cameras[3].ToolTipText);
                 Assert.Equal(good.ConflictIPTipText, cameras[4].ToolTipText);
                 Assert.Same(HostNode(form).Common, good.Parent);
+
+                // A camera whose host is no connection of this PC stands last, with its own host values.
+                TreeView tree = Find<TreeView>(form, "treeView");
+                CogCameraNode nowhere = (CogCameraNode)tree.Nodes[tree.Nodes.Count - 1];
+                Assert.Equal("Vendor Nowhere", nowhere.Text);
+                tree.SelectedNode = nowhere;
+                Assert.Equal("0.0.0.2", Find<TextBox>(Find<CogCameraDisplay>(form, "cameraDisplay"), "txtHostIPAddress").Text);
             }
         }
 

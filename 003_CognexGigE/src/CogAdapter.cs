@@ -123,10 +123,12 @@ namespace Cognex.GigE
     public class CogAdapters : IEnumerable<CogAdapter>
     {
         private List<CogAdapter> adapters = new List<CogAdapter>();
+        private List<CogGigECamera> cameras = new List<CogGigECamera>();
 
         /// <summary>
         /// Scans this PC's network connections and the cameras that the driver finds; each camera
-        /// goes under the connection whose address is its host address.
+        /// goes under the connection whose address is its host address, the others (with no
+        /// Parent) into Cameras.
         /// </summary>
         public CogAdapters()
         {
@@ -149,7 +151,17 @@ namespace Cognex.GigE
                         break;
                     }
                 }
+                if (camera.Parent == null)
+                    cameras.Add(camera);
             }
+        }
+
+        /// <summary>
+        /// The cameras whose host address is the address of no listed connection.
+        /// </summary>
+        public List<CogGigECamera> Cameras
+        {
+            get { return cameras; }
         }
 
         public IEnumerator<CogAdapter> GetEnumerator()

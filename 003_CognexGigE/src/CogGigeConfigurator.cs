@@ -188,6 +188,13 @@ namespace Cognex.GigE
                 }
                 treeView.Nodes.Add(node);
             }
+            // A camera whose host is no listed connection stands after the connections.
+            foreach (CogGigECamera camera in _adapters.Cameras)
+            {
+                CogCameraNode cameraNode = new CogCameraNode(camera, 1, 1);
+                cameraNode.ToolTipText = CameraTip(camera);
+                treeView.Nodes.Add(cameraNode);
+            }
             treeView.ExpandAll();
             treeView.EndUpdate();
             adapterDisplay.Visible = false;

@@ -6,9 +6,11 @@
        vendor, model, host address, host mask, address, mask, serial, MAC
    for example
        Basler, acA1300-30gm, 192.168.1.10, 255.255.255.0, 192.168.1.20, 255.255.255.0, 21234567, 0030531A2B3C
-   The file is read again whenever the variable names another file. Address changes and the
-   DHCP state are kept in memory, and so is the eBus driver state of each network connection
-   (by its MAC address). Strings are UTF-16, as the callers' CharSet.Unicode passes them. */
+   The file is read again on each GetCameraList, the driver's enumeration, so cameras added to or
+   removed from it show at the next scan. Address changes and the DHCP state are kept in memory
+   for the cameras still listed (by their MAC address) while the variable names the same file,
+   and so is the eBus driver state of each network connection (by its MAC address). Strings are
+   UTF-16, as the callers' CharSet.Unicode passes them. */
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -63,13 +65,19 @@ static void trim_copy(char *dst, const char *src)
         dst[--n] = 0;
 }
 
-static void load(void)
+/* Reads the camera file when the variable names another file, or always when again is set. A
+   camera of the same file that was listed before keeps its address, mask and DHCP state. */
+static void load(int again)
 {
     const char *path = getenv("GIGE_CAMERAS");
     if (path == NULL)
         path = "";
-    if (strcmp(path, loaded) == 0 && loaded[0])
+    int same = strcmp(path, loaded) == 0 && loaded[0];
+    if (same && !again)
         return;
+    static struct camera before[MAX_CAMERAS];
+    int before_count = same ? camera_count : 0;
+    memcpy(before, cameras, sizeof before);
     snprintf(loaded, sizeof loaded, "%s", path);
     camera_count = 0;
     FILE *file = fopen(path, "r");
@@ -91,6 +99,17 @@ static void load(void)
         strcpy(c->persistmask, c->mask);
         c->dhcp = 0;
         c->persistent = 1;
+        for (int i = 0; i < before_count; i++) {
+            if (strcmp(before[i].mac, c->mac) == 0) {
+                strcpy(c->address, before[i].address);
+                strcpy(c->mask, before[i].mask);
+                strcpy(c->persist, before[i].persist);
+                strcpy(c->persistmask, before[i].persistmask);
+                c->dhcp = before[i].dhcp;
+                c->persistent = before[i].persistent;
+                break;
+            }
+        }
     }
     fclose(file);
 }
@@ -99,7 +118,7 @@ static struct camera *find(wchar16 *errstr, const wchar16 *mac)
 {
     char m[FIELD];
     get(m, mac);
-    load();
+    load(0);
     for (int i = 0; i < camera_count; i++)
         if (strcmp(cameras[i].mac, m) == 0)
             return &cameras[i];
@@ -109,20 +128,27 @@ static struct camera *find(wchar16 *errstr, const wchar16 *mac)
     return NULL;
 }
 
+/* Writes camera i's entry of the list into dst of size bytes; returns its length. */
+static int entry(char *dst, size_t size, int i)
+{
+    struct camera *c = &cameras[i];
+    return snprintf(dst, size,
+        "<device><camera>Camera %d: %s: %s</camera><hostaddress>%s</hostaddress><hostmask>%s</hostmask>"
+        "<address>%s</address><mask>%s</mask><serial>%s</serial><mac>%s</mac></device>",
+        i + 1, c->vendor, c->model, c->host, c->hostmask, c->address, c->mask, c->serial, c->mac);
+}
+
 int GetCameraList(wchar16 *errstr, wchar16 *cameralist, int clsize)
 {
-    load();
-    size_t size = 512 * (size_t)(camera_count + 1);
+    load(1);
+    size_t size = 1;
+    for (int i = 0; i < camera_count; i++)
+        size += entry(NULL, 0, i);
     char *list = malloc(size);
     size_t used = 0;
     list[0] = 0;
-    for (int i = 0; i < camera_count; i++) {
-        struct camera *c = &cameras[i];
-        used += snprintf(list + used, size - used,
-            "<device><camera>Camera %d: %s: %s</camera><hostaddress>%s</hostaddress><hostmask>%s</hostmask>"
-            "<address>%s</address><mask>%s</mask><serial>%s</serial><mac>%s</mac></device>",
-            i + 1, c->vendor, c->model, c->host, c->hostmask, c->address, c->mask, c->serial, c->mac);
-    }
+    for (int i = 0; i < camera_count; i++)
+        used += entry(list + used, size - used, i);
     put(cameralist, clsize, list);
     free(list);
     return 0;
