@@ -180,9 +180,16 @@ namespace Tests
             }
             // The program reads the file as Program.Main does.
             CogAdapters adapters;
-            using (FileStream fs = new FileStream(file, FileMode.Open))
+            using (FileStream fs = new FileStream(file, FileMode.Open, FileAccess.Read))
             {
-                adapters = new BinaryFormatter().Deserialize(fs) as CogAdapters;
+                adapters = new BinaryFormatter { Binder = new CogAdaptersBinder() }.Deserialize(fs) as CogAdapters;
+            }
+            // A file that holds anything else is refused, and the program tells the user so.
+            using (MemoryStream other = new MemoryStream())
+            {
+                new BinaryFormatter().Serialize(other, new System.Collections.Generic.List<string> { "192.0.2.1" });
+                other.Position = 0;
+                Assert.Throws<System.Runtime.Serialization.SerializationException>(() => new BinaryFormatter { Binder = new CogAdaptersBinder() }.Deserialize(other));
             }
             Environment.SetEnvironmentVariable("GIGE_CAMERAS", null);
             using (CogGigeConfigurator form = new CogGigeConfigurator(adapters, file))

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
+using System.Runtime.Serialization;
 
 namespace Cognex.GigE
 {
@@ -172,6 +173,25 @@ namespace Cognex.GigE
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
             return adapters.GetEnumerator();
+        }
+    }
+
+    /// <summary>
+    /// Lets a .gige file make only the types that a saved scan holds, so a file from elsewhere
+    /// cannot have the formatter make any other type.
+    /// </summary>
+    class CogAdaptersBinder : SerializationBinder
+    {
+        static readonly Type[] allowed = { typeof(CogAdapters), typeof(CogAdapter), typeof(CogGigECamera),
+            typeof(List<CogAdapter>), typeof(List<CogGigECamera>), typeof(System.Net.IPAddress),
+            typeof(AddressFamily), typeof(OperationalStatus) };
+
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            Type type = Type.GetType(typeName + ", " + assemblyName);
+            if (Array.IndexOf(allowed, type) < 0)
+                throw new SerializationException(string.Format("A .gige file does not hold the type {0}.", typeName));
+            return type;
         }
     }
 }

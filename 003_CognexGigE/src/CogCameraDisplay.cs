@@ -374,7 +374,9 @@ namespace Cognex.GigE
             reader.XmlResolver = null;
 
             // read through the xml content
-            while (reader.Read())
+            // The reads of one camera end on the next camera element when nothing stands between them; it is
+            // taken where it stands, not read past.
+            while (reader.IsStartElement("camera") || reader.Read())
             {
                 // The camera element holds the name, and the six elements after it are read in a
                 // fixed order. The list must keep that order or the values land in the wrong

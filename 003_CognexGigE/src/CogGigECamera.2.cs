@@ -120,6 +120,10 @@ namespace Cognex.GigE
         {
             // Does nothing if the form is already disposed or completion was already requested, so
             // repeated calls are harmless.
+            // When the constructor's wait gave up before the splash thread made the form, this
+            // waits for the form's Load.
+            if (m_SplashForm == null)
+                _visible.WaitOne();
             if (m_SplashForm.IsDisposed || m_SplashForm.IsCompleted)
             {
                 return;

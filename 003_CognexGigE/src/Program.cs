@@ -66,8 +66,9 @@ namespace Cognex.GigE
                     System.IO.FileStream fs = null;
                     try
                     {
-                        fs = new System.IO.FileStream(directory, System.IO.FileMode.Open);
+                        fs = new System.IO.FileStream(directory, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                         System.Runtime.Serialization.Formatters.Binary.BinaryFormatter f = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                        f.Binder = new CogAdaptersBinder();
                         adapters = f.Deserialize(fs) as CogAdapters;
                     }
                     catch

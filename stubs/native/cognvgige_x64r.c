@@ -133,8 +133,8 @@ static int entry(char *dst, size_t size, int i)
 {
     struct camera *c = &cameras[i];
     return snprintf(dst, size,
-        "<device><camera>Camera %d: %s: %s</camera><hostaddress>%s</hostaddress><hostmask>%s</hostmask>"
-        "<address>%s</address><mask>%s</mask><serial>%s</serial><mac>%s</mac></device>",
+        "<camera>Camera %d: %s: %s</camera><hostaddress>%s</hostaddress><hostmask>%s</hostmask>"
+        "<address>%s</address><mask>%s</mask><serial>%s</serial><mac>%s</mac>",
         i + 1, c->vendor, c->model, c->host, c->hostmask, c->address, c->mask, c->serial, c->mac);
 }
 
