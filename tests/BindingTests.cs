@@ -115,6 +115,47 @@ namespace Tests
             }
         }
 
+        class Tree : Draw_Segment_Tree
+        {
+            public int Depth, Calls;
+            public Tree() : base(4, "tree") { }
+            public override void draw_segment_tree(HIC_Rendition nr, HIC_Segment_Info si)
+            {
+                Calls++;
+                // A call that comes back into the override while it runs is counted and stopped.
+                if (Depth++ == 0)
+                    base.draw_segment_tree(nr, si);
+                Depth--;
+            }
+        }
+
+        class Named : HObject
+        {
+            bool inside;
+            public override string GetName()
+            {
+                if (inside)
+                    return "again";
+                inside = true;
+                string name = "named " + base.GetName();
+                inside = false;
+                return name;
+            }
+        }
+
+        [Fact]
+        public void OverridesCallTheirBaseMethodOnce()
+        {
+            using (Tree tree = new Tree())
+            using (Named named = new Named())
+            {
+                HICS.HIC_Draw_Segment(null, null);
+                Assert.Equal(1, tree.Calls);
+                Assert.Equal("named ", named.GetName());
+                Assert.Equal("named ", HCSMVOPINVOKE.HObject_GetName(HObject.getCPtr(named)));
+            }
+        }
+
         [Fact]
         public void ListenerConnectsOnlyItsOverrides()
         {

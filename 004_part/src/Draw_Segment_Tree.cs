@@ -50,7 +50,12 @@ public class Draw_Segment_Tree : IDisposable {
   }
 
   public virtual void draw_segment_tree(HIC_Rendition nr, HIC_Segment_Info si) {
-    HICSPINVOKE.Draw_Segment_Tree_draw_segment_tree(swigCPtr, HIC_Rendition.getCPtr(nr), HIC_Segment_Info.getCPtr(si));
+    // Only a subclass uses the explicit entry, which keeps base.draw_segment_tree from looping
+    // back into the override.
+    if (GetType() == typeof(Draw_Segment_Tree))
+      HICSPINVOKE.Draw_Segment_Tree_draw_segment_tree(swigCPtr, HIC_Rendition.getCPtr(nr), HIC_Segment_Info.getCPtr(si));
+    else
+      HICSPINVOKE.Draw_Segment_Tree_draw_segment_treeSwigExplicitDraw_Segment_Tree(swigCPtr, HIC_Rendition.getCPtr(nr), HIC_Segment_Info.getCPtr(si));
   }
 
   public string GetName() {

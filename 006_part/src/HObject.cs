@@ -44,7 +44,7 @@ public class HObject : IDisposable {
   }
 
   public virtual string GetName() {
-    string ret = HCSMVOPINVOKE.HObject_GetName(swigCPtr);
+    string ret = (GetType() == typeof(HObject)) ? HCSMVOPINVOKE.HObject_GetName(swigCPtr) : HCSMVOPINVOKE.HObject_GetNameSwigExplicitHObject(swigCPtr);
     return ret;
   }
 

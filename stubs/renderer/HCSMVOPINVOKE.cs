@@ -2,7 +2,8 @@
 // nothing. Every call of HCSMVO's wrappers lands here: new_* returns a fresh handle and delete_*
 // forgets it, *_GetName returns the name the object was made with, *_director_connect keeps the
 // delegates (RendererObjects.cs), and a plain (not SwigExplicit) call of one of HUpdateListener's
-// virtual methods goes to the connected override, as the library's own virtual calls would.
+// virtual methods or of HObject's GetName goes to the connected override, as the library's own
+// virtual calls would.
 // Every other member does nothing and returns 0, false, null or IntPtr.Zero.
 using System;
 using System.Runtime.InteropServices;
@@ -113,7 +114,11 @@ class HCSMVOPINVOKE {
   public static int HNurbsSurface_GetSurfaceMeshKey(HandleRef swigCPtr) { return 0; }
   public static void delete_HObject(HandleRef swigCPtr) { RendererObjects.Delete(swigCPtr); }
   public static IntPtr new_HObject() { return RendererObjects.New(null); }
-  public static string HObject_GetName(HandleRef swigCPtr) { return RendererObjects.Name(swigCPtr); }
+  public static string HObject_GetName(HandleRef swigCPtr) {
+    HObject.SwigDelegateHObject_0 callback = RendererObjects.Callback(swigCPtr, 0) as HObject.SwigDelegateHObject_0;
+    return (callback == null) ? RendererObjects.Name(swigCPtr) : callback();
+  }
+  public static string HObject_GetNameSwigExplicitHObject(HandleRef swigCPtr) { return RendererObjects.Name(swigCPtr); }
   public static void HObject_director_connect(HandleRef swigCPtr, HObject.SwigDelegateHObject_0 swigDelegate0) { RendererObjects.Connect(swigCPtr, swigDelegate0); }
   public static IntPtr HUpdateListenerUpcast(IntPtr cPtr) { return cPtr; }
   public static void delete_HUpdateListener(HandleRef swigCPtr) { RendererObjects.Delete(swigCPtr); }

@@ -5,8 +5,9 @@
 // class with their arguments, as the renderer calls a callback; where an override takes native
 // pointers, the arrays are pinned for the call. new_* returns a fresh handle and delete_* forgets
 // it, *_GetName returns the name the object was made with, and *_director_connect keeps the
-// delegates (RendererObjects.cs). Every other member does nothing and returns 0, false, null or
-// IntPtr.Zero.
+// delegates (RendererObjects.cs); a plain (not SwigExplicit) call of Draw_Segment_Tree's
+// draw_segment_tree goes to the connected override, as the library's own virtual call would.
+// Every other member does nothing and returns 0, false, null or IntPtr.Zero.
 using System;
 using System.Runtime.InteropServices;
 using System.Text;
@@ -85,7 +86,12 @@ class HICSPINVOKE {
   public static void delete_Draw_Segment_Tree(HandleRef swigCPtr) { RendererObjects.Delete(swigCPtr); }
   public static IntPtr new_Draw_Segment_Tree__SWIG_0(long key, string name, byte[] data) { return RendererObjects.New(name); }
   public static IntPtr new_Draw_Segment_Tree__SWIG_1(long key, string name) { return RendererObjects.New(name); }
-  public static void Draw_Segment_Tree_draw_segment_tree(HandleRef swigCPtr, HandleRef nr, HandleRef si) { }
+  public static void Draw_Segment_Tree_draw_segment_tree(HandleRef swigCPtr, HandleRef nr, HandleRef si) {
+    Draw_Segment_Tree.SwigDelegateDraw_Segment_Tree_0 callback = RendererObjects.Callback(swigCPtr, 0) as Draw_Segment_Tree.SwigDelegateDraw_Segment_Tree_0;
+    if (callback != null)
+      callback(nr.Handle, si.Handle);
+  }
+  public static void Draw_Segment_Tree_draw_segment_treeSwigExplicitDraw_Segment_Tree(HandleRef swigCPtr, HandleRef nr, HandleRef si) { }
   public static string Draw_Segment_Tree_GetName(HandleRef swigCPtr) { return RendererObjects.Name(swigCPtr); }
   public static void Draw_Segment_Tree_director_connect(HandleRef swigCPtr, Draw_Segment_Tree.SwigDelegateDraw_Segment_Tree_0 swigDelegate0) { RendererObjects.Connect(swigCPtr, swigDelegate0); }
   public static void delete_Draw_Text(HandleRef swigCPtr) { RendererObjects.Delete(swigCPtr); }
