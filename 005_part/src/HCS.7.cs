@@ -521,15 +521,15 @@ public partial class HCS {
   }
 
   /// <summary>
-  /// The native lookup runs before the lock is taken, and only the translation of the returned
-  /// native delegate back to a managed ErrorFunc happens under the lock. The return value is the
-  /// native call's result, passed through unchanged.
+  /// The native lookup and the translation of the returned native delegate back to a managed
+  /// ErrorFunc both happen under the lock, so no concurrent UnDefine can drop the mapping between
+  /// them. The return value is the native call's result, passed through unchanged.
   /// </summary>
   public static bool Find_Error_Handler(out HCSU.ErrorFunc func) 
   {
     HCSU.CppErrorFunc cppfunc;
-    bool ret = HCSPINVOKE.Find_Error_Handler(out cppfunc);
     HCSU.ErrorHandlerWrapper.Lock();
+    bool ret = HCSPINVOKE.Find_Error_Handler(out cppfunc);
     // The out parameter is filled from the wrapper whatever the native call returned. Callers
     // should check the return value before using func.
     func = HCSU.ErrorHandlerWrapper.GetErrorFunc(cppfunc);
