@@ -149,8 +149,10 @@ namespace VProTabWizard
                                 }
                             }
                         }
+                        rkey.Close();
                     }
                 }
+                vsverRoot.Close();
             }
         }
 
@@ -191,6 +193,7 @@ namespace VProTabWizard
 
                 if (VProTab.dteObject == null)
                 {
+                    myVProTab.Revoke();
                     return "ERROR: Cannot find EnvDTE.";
                 }
             }
@@ -355,9 +358,9 @@ namespace VProTabWizard
             else
             {
                 
-                // With -p but without -u or -v, the GUI starts. refPath stays set in the static
-                // field, so the form can read it.
-                if (!remove && !(string.IsNullOrEmpty(refPath)) && (string.IsNullOrEmpty(devNumber)))
+                // With -p or -q but without -u or -v, the GUI starts. refPath stays set in the
+                // static field, so the form can read it.
+                if (!remove && !(string.IsNullOrEmpty(refPath) && string.IsNullOrEmpty(refPath32)) && (string.IsNullOrEmpty(devNumber)))
                 {
                     // Run GUI with predefined path
                     Application.EnableVisualStyles();
@@ -371,7 +374,8 @@ namespace VProTabWizard
                 // detected version, so it ends in the wrong-version message.
                 if (mVSversions.IndexOf(devNumber) > (-1))
                 {
-                    string result = "";
+                    // Stays null until a pass runs.
+                    string result = null;
                     // The 64-bit path comes from -p, or from VPRO_ROOT when -p is not given. If
                     // neither is set, this step is skipped.
                     if (!(string.IsNullOrEmpty(refPath)))
@@ -393,9 +397,14 @@ namespace VProTabWizard
                     {
                         result += callCreateVProTab(devNumber,Environment.GetEnvironmentVariable("VPRO32_ROOT"), remove);
                     }
+                    // With no path for either pass, one pass runs without a path, as the uninstall
+                    // from all versions does; an install then looks for the binaries itself.
+                    if (result == null)
+                    {
+                        result = callCreateVProTab(devNumber, refPath, remove);
+                    }
                     
-                    // Success is reported only when both passes returned nothing. That includes
-                    // the case where neither path was available and no work was done.
+                    // Success is reported only when the passes that ran returned nothing.
                     if (string.IsNullOrEmpty(result))
                     {
                         if (remove)

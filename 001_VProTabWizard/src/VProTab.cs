@@ -477,9 +477,9 @@ namespace VProTabWizard
         public string AddAll()
         {
             string err = string.Empty;
-            // Only the random base name of the temp file is used, as a folder name under the temp
+            // A random name, made without creating a file, is used as a folder name under the temp
             // path, so each run gets a new project location.
-            string tmpFolder = System.IO.Path.GetFileNameWithoutExtension(System.IO.Path.GetTempFileName());
+            string tmpFolder = System.IO.Path.GetFileNameWithoutExtension(System.IO.Path.GetRandomFileName());
             string tmpPath = string.Format("{0}{1}", System.IO.Path.GetTempPath(), tmpFolder);
             Solution2 soln = dteObject.Solution as Solution2;            
             string slnTempl;
