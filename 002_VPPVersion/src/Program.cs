@@ -280,6 +280,8 @@ namespace VPPVersion
                 }
             }
             
+            file.Close();
+
             // bContainsScript is only set by parseLine, which only runs in verbose mode, so
             // scripts are reported only with -v.
             if (bContainsScript == true)
@@ -401,15 +403,16 @@ namespace VPPVersion
                     bool bIsLetterOrDigit = false;
                     for (int j = systemIndex; j < verIndex; j++)
                     {
-                        if ((char.IsLetterOrDigit(line[j]) == false) && (line[j] == '.'))
+                        if ((char.IsLetterOrDigit(line[j]) == false) && (line[j] != '.'))
                         {
                             bIsLetterOrDigit = true;
                             break;
                         }
                     }
 
-                    // A "System" match is used directly only when the scan finds no dot. Otherwise
-                    // the name is rebuilt by walking back from the version marker.
+                    // A "System" match is used directly only when the scan finds nothing but
+                    // letters, digits and dots. Otherwise the name is rebuilt by walking back from
+                    // the version marker.
                     if (bIsLetterOrDigit == false)
                     {
                         string subString = line.Substring(systemIndex, (verIndex - systemIndex));

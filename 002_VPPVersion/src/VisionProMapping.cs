@@ -120,7 +120,7 @@ corresponding Coreproject assembly version
 					new ArrayList(new[] {"35.0.0.0", "VisionPro 5.2"}),
 					new ArrayList(new[] {"33.0.1.0", "VisionPro 5.1 PR1"}),
 					new ArrayList(new[] {"19.0.3.0", "VisionPro 4.0.2 PR3"}),
-					new ArrayList(new[] {"34.0.0.0", "VisionPro 4.2 Preview 1"}),
+					new ArrayList(new[] {"34.0.0.0", "VisionPro 5.2 Preview 1"}),
 					new ArrayList(new[] {"33.0.0.0", "VisionPro 5.1"}),
 					new ArrayList(new[] {"29.2.1.0", "VisionPro 4.4 CR1 PR1"}),
 					new ArrayList(new[] {"32.0.2.0", "VisionPro 5.1 Preview 3"}),
