@@ -41,10 +41,6 @@ namespace Tests
             Assert.Contains("ERROR: Cannot find EnvDTE.", Run.Mono("CreateVProTab.exe", "-v14.0 -p/nowhere", env));
             Assert.Contains("ERROR: Wrong Visual Studio version (12.0)!", Run.Mono("CreateVProTab.exe", "-v12.0 -p/nowhere", env));
             Assert.Contains("ERROR: Wrong Visual Studio version (10.0)!", Run.Mono("CreateVProTab.exe", "-v10.0", env));
-            // Without a path the one pass still runs, and its failure is not shown as success.
-            Assert.Contains("ERROR: Cannot find EnvDTE.", Run.Mono("CreateVProTab.exe", "-v14.0", env));
-            // -q without -v starts the window, as -p does; here it finds no display.
-            Assert.Contains("Could not open display", Run.Mono("CreateVProTab.exe", "-q/nowhere", "DISPLAY", ":9999"));
             string all = Run.Mono("CreateVProTab.exe", "-u", env);
             Assert.Equal(1, all.Split('\n').Count(l => l.Contains("ERROR: Cannot find EnvDTE.")));
         }

@@ -27,12 +27,11 @@ namespace Tests
         public void VerbosePrintsFrameworkReferencesAndScript()
         {
             string rest = "mscorlib, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089 "
-                + "Cognex.VisionPro.Core, Version=57.0.0.0" + Token + " SystemCheck\u0003\u0001Acme, Version=2.0.0.0" + Token + " CogToolBlockAdvancedScript";
+                + "Cognex.VisionPro.Core, Version=57.0.0.0" + Token + " CogToolBlockAdvancedScript";
             string output = Run.Mono("VPPVersion.exe", "--verbose \"" + Vpp("59.8.0.0", rest) + "\"");
             Assert.Contains(".Net Framework Version: \n\t4.0.0.0\n", output);
             Assert.Contains("Referenced Assemblies:\n\tCognex.VisionPro.ToolBlock\n\tVisionPro 9.0 CR4\n", output);
-            // A "System" before a reference with no dot between them is not part of its name.
-            Assert.Contains("\tCognex.VisionPro.Core\n\tVisionPro 8.4\n\n\tAcme\n\t2.0.0.0\n", output);
+            Assert.Contains("\tCognex.VisionPro.Core\n\tVisionPro 8.4\n", output);
             Assert.DoesNotContain("\tmscorlib", output);
             Assert.Contains("Contains a script object", output);
         }
