@@ -374,8 +374,8 @@ namespace Cognex.GigE
             reader.XmlResolver = null;
 
             // read through the xml content
-            // The reads of one camera end on the next camera element when nothing stands between them; it is
-            // taken where it stands, not read past.
+            // The reads of one camera end on the next camera element when nothing stands between
+            // them; it is taken where it stands, not read past.
             while (reader.IsStartElement("camera") || reader.Read())
             {
                 // The camera element holds the name, and the six elements after it are read in a

@@ -118,12 +118,12 @@ namespace Cognex.GigE
 
         public void Close()
         {
-            // Does nothing if the form is already disposed or completion was already requested, so
-            // repeated calls are harmless.
             // When the constructor's wait gave up before the splash thread made the form, this
             // waits for the form's Load.
             if (m_SplashForm == null)
                 _visible.WaitOne();
+            // Does nothing if the form is already disposed or completion was already requested, so
+            // repeated calls are harmless.
             if (m_SplashForm.IsDisposed || m_SplashForm.IsCompleted)
             {
                 return;

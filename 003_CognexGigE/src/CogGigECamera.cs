@@ -183,8 +183,8 @@ namespace Cognex.GigE
             string packet = CogGigEModule.GetCameraList();
             System.Xml.XmlTextReader reader = new System.Xml.XmlTextReader(packet, System.Xml.XmlNodeType.Element, null);
             reader.XmlResolver = null;
-            // The reads of one camera end on the next camera element when nothing stands between them; it is
-            // taken where it stands, not read past.
+            // The reads of one camera end on the next camera element when nothing stands between
+            // them; it is taken where it stands, not read past.
             while (reader.IsStartElement("camera") || reader.Read())
             {
                 if (reader.NodeType != System.Xml.XmlNodeType.EndElement && reader.Name == "camera")
