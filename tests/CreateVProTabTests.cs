@@ -26,7 +26,7 @@ namespace Tests
         [Fact]
         public void OnlyInstalledSupportedVersionsAreDetected()
         {
-            string registry = Path.GetDirectoryName(Run.TempFile("x", ""));
+            string registry = Run.TempDir();
             string root = Path.Combine(registry, "LocalMachine", "software", "microsoft", "visualstudio");
             foreach (string version in new[] { "14.0", "12.0", "10.0" })
             {
@@ -60,7 +60,7 @@ namespace Tests
 
         static string ReferencedAssemblies()
         {
-            string root = Path.GetDirectoryName(Run.TempFile("x", ""));
+            string root = Run.TempDir();
             string dir = Path.Combine(root, "VisionPro", "ReferencedAssemblies");
             Directory.CreateDirectory(dir);
             Emit(dir, "Cognex.VisionPro.ToolGroup", new Version(61, 2, 0, 0));
@@ -112,7 +112,7 @@ namespace Tests
         public void AddAllReportsAMissingFolder()
         {
             VisualStudio vs = new VisualStudio();
-            Assert.Equal("Cannot find the ReferencedAssemblies directory", Installer(vs, Path.GetDirectoryName(Run.TempFile("x", ""))).AddAll());
+            Assert.Equal("Cannot find the ReferencedAssemblies directory", Installer(vs, Run.TempDir()).AddAll());
             // The first tab that fails stops the loop.
             Assert.Single(vs.Toolbox.Tabs);
         }

@@ -167,15 +167,21 @@ namespace Tests
             }
         }
 
+        /// <summary>Each node of the tree, each camera before its connection: path, tip and address.</summary>
+        static string[] Shown(CogGigeConfigurator form)
+        {
+            return Find<TreeView>(form, "treeView").Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>().Concat(new[] { n }))
+                .Select(n => n.FullPath + "|" + n.ToolTipText + "|" + ((CogIPNode)n).Common.FormattedAddress).ToArray();
+        }
+
         [Fact]
         public void SavedFileOpensWithTheSameContentsReadOnly()
         {
-            string file = Path.Combine(Path.GetDirectoryName(Run.TempFile("x", "")), "scan.gige");
+            string file = Path.Combine(Run.TempDir(), "scan.gige");
             string[] scanned;
             using (CogGigeConfigurator form = Scan())
             {
-                scanned = Find<TreeView>(form, "treeView").Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>().Concat(new[] { n }))
-                    .Select(n => n.FullPath + "|" + n.ToolTipText + "|" + ((CogIPNode)n).Common.FormattedAddress).ToArray();
+                scanned = Shown(form);
                 form.Save(file);
             }
             // The program reads the file as Program.Main does.
@@ -184,7 +190,7 @@ namespace Tests
             {
                 adapters = new BinaryFormatter { Binder = new CogAdaptersBinder() }.Deserialize(fs) as CogAdapters;
             }
-            // A file that holds anything else is refused, and the program tells the user so.
+            // A file that holds anything else is refused.
             using (MemoryStream other = new MemoryStream())
             {
                 new BinaryFormatter().Serialize(other, new System.Collections.Generic.List<string> { "192.0.2.1" });
@@ -196,8 +202,7 @@ namespace Tests
             {
                 form.Show();
                 Assert.Equal("GigE Configurator - scan.gige", form.Text);
-                Assert.Equal(scanned, Find<TreeView>(form, "treeView").Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>().Concat(new[] { n }))
-                    .Select(n => n.FullPath + "|" + n.ToolTipText + "|" + ((CogIPNode)n).Common.FormattedAddress));
+                Assert.Equal(scanned, Shown(form));
                 Find<TreeView>(form, "treeView").SelectedNode = HostNode(form);
                 Assert.False(Find<CogAdapterDisplay>(form, "adapterDisplay").Controls.Find("txtIPAddress", true)[0].Enabled);
                 Assert.False(Find<CheckBox>(form, "chkEBus").Enabled);

@@ -28,11 +28,17 @@ namespace Tests
             }
         }
 
-        public static string TempFile(string name, string text)
+        /// <summary>A new empty folder under the temp path.</summary>
+        public static string TempDir()
         {
             string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
-            string path = Path.Combine(dir, name);
+            return dir;
+        }
+
+        public static string TempFile(string name, string text)
+        {
+            string path = Path.Combine(TempDir(), name);
             File.WriteAllText(path, text);
             return path;
         }
