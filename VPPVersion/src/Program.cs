@@ -58,7 +58,7 @@ namespace VPPVersion
 
             for (int i = 0; i < args.Length; i++)
             {
-                switch (args[i].ToString())
+                switch (args[i])
                 {
                     case "--help":
                     case "-h":
@@ -76,7 +76,7 @@ namespace VPPVersion
                         bVerbose = true;
                         if (i + 1 < args.Length)
                         {
-                            filename = args[i + 1].ToString();
+                            filename = args[i + 1];
                             i++;
                             continue;
                         }
@@ -91,7 +91,7 @@ namespace VPPVersion
                     case "-f":
                         if (i + 1 < args.Length)
                         {
-                            filename = args[i + 1].ToString();
+                            filename = args[i + 1];
                             i++;
                             continue;
                         }
@@ -229,11 +229,11 @@ namespace VPPVersion
 
                 if ((verIndex != -1) && (pkIndex != -1) && (cIndex != -1))
                 {
-                    string subString = line.Substring(verIndex + 10, (cIndex - verIndex - 10));
+                    string version = line.Substring(verIndex + 10, (cIndex - verIndex - 10));
 
                     Console.WriteLine("Release Name:");
 
-                    FindVersion(subString);
+                    FindVersion(version);
                 }
                
             }
@@ -297,7 +297,7 @@ namespace VPPVersion
         /// </summary>
         static void processAssemblyName(int verIndex, int cIndex, string line)
         {
-            int tempideal = verIndex;
+            int iStartOfName = verIndex;
 
             for (int j = verIndex - 1; j >= 0; j--)
             {
@@ -307,18 +307,18 @@ namespace VPPVersion
                 }
                 else
                 {
-                    tempideal = j;
+                    iStartOfName = j;
                 }
             }
 
-            string subString = line.Substring(tempideal, verIndex - tempideal);
-            string subString2 = line.Substring(verIndex + 10, (cIndex - verIndex - 10));
+            string assemblyName = line.Substring(iStartOfName, verIndex - iStartOfName);
+            string assemblyVersion = line.Substring(verIndex + 10, (cIndex - verIndex - 10));
 
             // The first version seen for a name is kept, and later duplicates are ignored.
-            if (assemblyNames.Contains(subString) == false)
+            if (assemblyNames.Contains(assemblyName) == false)
             {
-                assemblyNames.Add(subString);
-                assemblyVersions.Add(subString2);
+                assemblyNames.Add(assemblyName);
+                assemblyVersions.Add(assemblyVersion);
             }
 
         }
@@ -339,11 +339,11 @@ namespace VPPVersion
                 int jobScriptIndex = line.IndexOf("CogJobBaseScript");
                 int jobGroupScriptIndex = line.IndexOf("CogToolGroupBaseScript");
                 int atbScriptIndex = line.IndexOf("CogToolBlockAdvancedScript");
-                int atbScrippBaseIndex = line.IndexOf("CogToolBlockAdvancedScriptBase");
+                int atbScriptBaseIndex = line.IndexOf("CogToolBlockAdvancedScriptBase");
 
                 // The script check runs before the marker check, so a line with no assembly
                 // reference can still set the flag.
-                if ( (jobScriptIndex != -1) || (jobGroupScriptIndex != -1) || (atbScriptIndex != -1) || (atbScrippBaseIndex != -1) )
+                if ( (jobScriptIndex != -1) || (jobGroupScriptIndex != -1) || (atbScriptIndex != -1) || (atbScriptBaseIndex != -1) )
                 {
                     bContainsScript = true;
                 }
@@ -353,17 +353,17 @@ namespace VPPVersion
                     break;
                 }
 
-                int idealIndex = verIndex;
+                int searchCount = verIndex;
 
                 // The backward search for the name start looks at no more than 1024 chars before
                 // ", Version=".
                 if (verIndex > 1024)
                 {
-                    idealIndex = 1024;
+                    searchCount = 1024;
                 }
 
-                int cognexIndex = line.Substring(0, verIndex).LastIndexOf("Cognex.VisionPro", verIndex - 1, idealIndex) ;
-                int systemIndex = line.Substring(0, verIndex).LastIndexOf("System", verIndex - 1, idealIndex);
+                int cognexIndex = line.Substring(0, verIndex).LastIndexOf("Cognex.VisionPro", verIndex - 1, searchCount) ;
+                int systemIndex = line.Substring(0, verIndex).LastIndexOf("System", verIndex - 1, searchCount);
 
                 // When both prefixes are found, only the one closer to ", Version=" (the higher
                 // index) is kept.
@@ -382,30 +382,30 @@ namespace VPPVersion
 
                 if ((cognexIndex != -1) && (cognexIndex < verIndex))
                 {
-                    string subCogString = line.Substring(cognexIndex, (verIndex - cognexIndex) );
+                    string cogAssemblyName = line.Substring(cognexIndex, (verIndex - cognexIndex) );
 
                     // Matches of 512 chars or more are skipped, since the prefix then lies too far
                     // from this reference.
-                    if (subCogString.Length < 512)
+                    if (cogAssemblyName.Length < 512)
                     {
 
-                        string subCogString2 = line.Substring(verIndex + 10, (cIndex - verIndex - 10));
+                        string cogAssemblyVersion = line.Substring(verIndex + 10, (cIndex - verIndex - 10));
 
-                        if (assemblyNames.Contains(subCogString) == false)
+                        if (assemblyNames.Contains(cogAssemblyName) == false)
                         {
-                            assemblyNames.Add(subCogString);
-                            assemblyVersions.Add(subCogString2);
+                            assemblyNames.Add(cogAssemblyName);
+                            assemblyVersions.Add(cogAssemblyVersion);
                         }
                     }
                 }
                 else if ((systemIndex != -1) && (systemIndex < verIndex))
                 {
-                    bool bIsLetterOrDigit = false;
+                    bool bFoundOtherChar = false;
                     for (int j = systemIndex; j < verIndex; j++)
                     {
                         if ((char.IsLetterOrDigit(line[j]) == false) && (line[j] != '.'))
                         {
-                            bIsLetterOrDigit = true;
+                            bFoundOtherChar = true;
                             break;
                         }
                     }
@@ -413,15 +413,15 @@ namespace VPPVersion
                     // A "System" match is used directly only when the scan finds nothing but
                     // letters, digits and dots. Otherwise the name is rebuilt by walking back from
                     // the version marker.
-                    if (bIsLetterOrDigit == false)
+                    if (bFoundOtherChar == false)
                     {
-                        string subString = line.Substring(systemIndex, (verIndex - systemIndex));
-                        string subString2 = line.Substring(verIndex + 10, (cIndex - verIndex - 10));
+                        string assemblyName = line.Substring(systemIndex, (verIndex - systemIndex));
+                        string assemblyVersion = line.Substring(verIndex + 10, (cIndex - verIndex - 10));
 
-                        if (assemblyNames.Contains(subString) == false)
+                        if (assemblyNames.Contains(assemblyName) == false)
                         {
-                            assemblyNames.Add(subString);
-                            assemblyVersions.Add(subString2);
+                            assemblyNames.Add(assemblyName);
+                            assemblyVersions.Add(assemblyVersion);
                         }
                     }
                     else
