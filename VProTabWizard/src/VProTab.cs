@@ -77,7 +77,7 @@ namespace VProTabWizard
 
         public int HandleInComingCall(int dwCallType, IntPtr hTaskCaller, int dwTickCount, IntPtr lpInterfaceInfo)
         {
-            return (int)0;//SERVERCALL_ISHANDLED;
+            return 0;//SERVERCALL_ISHANDLED;
         }
 
         public int RetryRejectedCall(IntPtr hTaskCallee, int dwTickCount, int dwRejectType)
@@ -148,8 +148,7 @@ namespace VProTabWizard
                 // depth-first and returns the first match found.
                 if (dir.FullName.IndexOf("ReferencedAssemblies", 1) > 0)
                 {
-                    returnVal = dir;
-                    return returnVal;
+                    return dir;
                 }
                 else
                 {
@@ -334,7 +333,7 @@ namespace VProTabWizard
                     _fullName = assemblies.FullName;
                 }
                 this.toolboxWindow.Visible = true;
-                ((_DTE)toolboxWindow.DTE).ExecuteCommand("View.PropertiesWindow", "");
+                toolboxWindow.DTE.ExecuteCommand("View.PropertiesWindow", "");
                 ToolBoxItems items = tab.ToolBoxItems;
                 tab.Activate();
                 (items.Item(1)).Select();
