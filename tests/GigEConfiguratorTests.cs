@@ -109,7 +109,7 @@ namespace Tests
                 CogAdapterDisplay adapterDisplay = Find<CogAdapterDisplay>(form, "adapterDisplay");
                 tree.SelectedNode = adapterNode;
                 Assert.True(adapterDisplay.Visible);
-                Assert.Equal(adapter.AdapaterName, Find<TextBox>(form, "txtHostName").Text);
+                Assert.Equal(adapter.AdapterName, Find<TextBox>(form, "txtHostName").Text);
                 Assert.Equal(Host.Address.ToString(), Find<TextBox>(adapterDisplay, "txtIPAddress").Text);
                 Assert.Equal(adapter.FormattedMacAddress, Find<TextBox>(adapterDisplay, "txtMAC").Text);
                 Assert.Equal("Service not running", Find<Label>(form, "lblFirewallStatus").Text);

@@ -58,7 +58,7 @@ namespace Cognex.GigE
         /// <summary>
         /// The connection's name, as the network settings of the PC show it.
         /// </summary>
-        public string AdapaterName
+        public string AdapterName
         {
             get { return _name; }
         }

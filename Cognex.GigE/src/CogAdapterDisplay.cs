@@ -624,7 +624,7 @@ namespace Cognex.GigE
 			// mSubject must be non-null and its Common must be a CogAdapter, because every field
 			// below reads from card.
 			CogAdapter card = mSubject.Common as CogAdapter;
-			txtHostName.Text = card.AdapaterName;
+			txtHostName.Text = card.AdapterName;
 			txtDevice.Text = card.Description;
 			txtStatus.Text = (card.Status.ToString() == "0" ? "Disabled" : card.Status.ToString());
 			txtSpeed.Text = card.FormattedSpeed;
@@ -793,7 +793,7 @@ namespace Cognex.GigE
 			CogAdapter card = mSubject.Common as CogAdapter;
 			// Jumbo frame changes made in the properties window take effect late, so the note
 			// below tells the user to press F5 afterwards.
-			CogGigEHelper.ShowProperties(card.AdapaterName);
+			CogGigEHelper.ShowProperties(card.AdapterName);
 			MessageBox.Show(String.Format("{0}{1}\n{2}", "Changing the jumbo frame size might take several minutes before it takes effect.", "This value can be changed in the Configure->Advance tab.", "Hit F5 to see the change after updating the value and closing this window."), this.ParentForm.Text);
 		}
 

@@ -165,17 +165,17 @@ namespace Cognex.GigE
 
             if (!CogGigeConfigurator.showOpenFileContents)
             {
-                bool persistentIPEnable = false;
+                bool dhcpEnable = false;
 
                 try
                 {
                     // get info of the camera
-                    bool dhcpEnable = false;
+                    bool persistentIPEnable = false;
                     string ip = "", mask = "", persistentIp = "", persistentMask = "";
 
-                    // The checkbox mirrors persistentIPEnable. If this query throws, that value
+                    // The checkbox mirrors dhcpEnable. If this query throws, that value
                     // stays false, so the box is shown unchecked.
-                    CogGigEModule.GetCameraIPInfo(device.MacAddress, out persistentIPEnable, out dhcpEnable, out ip, out mask, out persistentIp, out persistentMask);
+                    CogGigEModule.GetCameraIPInfo(device.MacAddress, out dhcpEnable, out persistentIPEnable, out ip, out mask, out persistentIp, out persistentMask);
                 }
                 catch (Exception ex)
                 {
@@ -188,9 +188,9 @@ namespace Cognex.GigE
                 {
                     // display the properties of the camera without triggering the event
                     chkDHCP.CheckedChanged -= new EventHandler(chkDHCP_CheckedChanged);
-                    if (chkDHCP.Checked != persistentIPEnable)
+                    if (chkDHCP.Checked != dhcpEnable)
                     {
-                        chkDHCP.Checked = persistentIPEnable;
+                        chkDHCP.Checked = dhcpEnable;
                     }
                 }
                 finally

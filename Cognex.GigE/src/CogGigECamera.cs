@@ -191,9 +191,9 @@ namespace Cognex.GigE
                 {
                     CogGigECamera camera = new CogGigECamera();
                     string str = reader.ReadElementString();
-                    string[] arr = str.Split(new char[] { ':' });
-                    camera.Vendor = arr[1].TrimStart(new char[] { });
-                    camera.Model = arr[2].TrimStart(new char[] { });
+                    string[] arr = str.Split(':');
+                    camera.Vendor = arr[1].TrimStart();
+                    camera.Model = arr[2].TrimStart();
                     camera.HostAddress = IPAddress.Parse(reader.ReadElementString());
                     camera.HostSubnetMask = IPAddress.Parse(reader.ReadElementString());
                     camera.Address = IPAddress.Parse(reader.ReadElementString());

@@ -261,7 +261,7 @@ namespace Cognex.GigE
             foreach (CogAdapter adapter in _adapters)
             {
                 if (adapter != subject && adapter.FormattedAddress == address)
-                    return string.Format("The IP address {0} is already used by the network connection '{1}'.", address, adapter.AdapaterName);
+                    return string.Format("The IP address {0} is already used by the network connection '{1}'.", address, adapter.AdapterName);
                 foreach (CogGigECamera camera in adapter.CameraList)
                 {
                     if (camera != subject && camera.FormattedAddress == address)

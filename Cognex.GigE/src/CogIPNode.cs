@@ -50,7 +50,7 @@ namespace Cognex.GigE
         /// <param name="card">card information</param>
         /// <param name="imageIndex">Node image</param>
         /// <param name="selectedImageIndex">Node image when node is selected</param>
-        public CogAdapterNode(CogCommonBase card, int imageIndex, int selectedImageIndex) : base(((CogAdapter)card).AdapaterName, card, imageIndex, selectedImageIndex)
+        public CogAdapterNode(CogCommonBase card, int imageIndex, int selectedImageIndex) : base(((CogAdapter)card).AdapterName, card, imageIndex, selectedImageIndex)
         {
         }
     }
